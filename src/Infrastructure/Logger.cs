@@ -17,8 +17,7 @@ namespace DataScraperGUI.Infrastructure {
 		private void Log(string message, string severity) {
 			StringBuilder sb = new StringBuilder();
 			sb.Append("[");
-			// DateTime.Now is already local, so ToLocalTime leaves it unchanged.
-			sb.Append(DateTime.Now.ToLocalTime());
+			sb.Append(DateTime.Now);
 			sb.Append("] ");
 			sb.Append(severity);
 			sb.Append(": ");
